@@ -9,7 +9,7 @@ namespace VelmeVik.StatisticalSampleSizeCalculator
     /// before any field is left.
     /// </summary>
     private static double standardDeviationValue = 0.5; //the expected stnddev value -> p
-    private static int populationValue = 1000; //total population number -> P
+    private static double populationValue = 1000; //total population number -> P
     private static double confidenceLevelValue = 1.96; //confidence level value -> d
     private static double samplingErrorValue = 0.05; //sampling error percent -> e
 
@@ -18,7 +18,7 @@ namespace VelmeVik.StatisticalSampleSizeCalculator
     }
 
     public static double SetStandardDeviation { set { Calculator.standardDeviationValue = value; } }
-    public static int SetPopulationSize { set { Calculator.populationValue = value; } }
+    public static double SetPopulationSize { set { Calculator.populationValue = value; } }
     public static double SetConfidenceLevel { set { Calculator.confidenceLevelValue = value; } }
     public static double SetSamplingErrorRate { set { Calculator.samplingErrorValue = value; } }
     /// <summary>
@@ -43,9 +43,8 @@ namespace VelmeVik.StatisticalSampleSizeCalculator
       // / (1 + 383.16 / 1000) ≈ 277.74.
       result = Math.Pow(Calculator.confidenceLevelValue, 2) * Math.Pow(Calculator.standardDeviationValue, 2) / Math.Pow(Calculator.samplingErrorValue, 2) / 
             (1 + (Math.Pow(Calculator.confidenceLevelValue, 2) * Math.Pow(Calculator.standardDeviationValue, 2) / Math.Pow(Calculator.samplingErrorValue, 2) - 1) / Calculator.populationValue);            
-      // The cast truncates rather than rounds, so 277.74 becomes 277. The result is not rounded up
-      // to a whole sample.
-      return (int)result;
+      // The result is rounded up to a whole sample, so 277.74 becomes 278.
+      return (int)Math.Ceiling(result);
     }
   }
 }

@@ -36,8 +36,8 @@ namespace VelmeVik.StatisticalSampleSizeCalculator
           double inputValue;                  
           if (HelperClass.IsNumber(this.tbxPopulation.Text, out inputValue) && inputValue >= 1)
           {
-              // The cast truncates a fractional population, so 1500.9 becomes 1500.
-              Calculator.SetPopulationSize = (int)inputValue;             
+              // A fractional population is truncated, so 1500.9 becomes 1500.
+              Calculator.SetPopulationSize = Math.Floor(inputValue);             
           }
           else
           {              

@@ -41,28 +41,28 @@ namespace VelmeVik.StatisticalSampleSizeCalculator.Tests
     }
 
     [Theory]
-    [InlineData("rbnConfidence99", "rbnPrecision3", "649")]
-    [InlineData("rbnConfidence90", "rbnPrecision5", "212")]
-    [InlineData("rbnConfidence80", "rbnPrecision7", "77")]
-    [InlineData("rbnConfidence95", "rbnPrecision10", "87")]
+    [InlineData("rbnConfidence99", "rbnPrecision3", "650")]
+    [InlineData("rbnConfidence90", "rbnPrecision5", "213")]
+    [InlineData("rbnConfidence80", "rbnPrecision7", "78")]
+    [InlineData("rbnConfidence95", "rbnPrecision10", "88")]
     public void CalculateUsesEachButtonsValue(string confidence, string samplingError, string expected)
     {
       Assert.Equal(expected, this.Calculate(confidence, samplingError, "0.5", "1000"));
     }
 
     [Theory]
-    [InlineData("tbxStdDeviation", "abc", "87", true)]
-    [InlineData("tbxStdDeviation", "0.0009", "87", true)]
-    [InlineData("tbxStdDeviation", "0.001", "0", false)]
-    [InlineData("tbxStdDeviation", "0.5", "277", false)]
-    [InlineData("tbxStdDeviation", "0.51", "87", true)]
-    [InlineData("tbxPopulation", "abc", "87", true)]
-    [InlineData("tbxPopulation", "0.9", "87", true)]
+    [InlineData("tbxStdDeviation", "abc", "88", true)]
+    [InlineData("tbxStdDeviation", "0.0009", "88", true)]
+    [InlineData("tbxStdDeviation", "0.001", "1", false)]
+    [InlineData("tbxStdDeviation", "0.5", "278", false)]
+    [InlineData("tbxStdDeviation", "0.51", "88", true)]
+    [InlineData("tbxPopulation", "abc", "88", true)]
+    [InlineData("tbxPopulation", "0.9", "88", true)]
     [InlineData("tbxPopulation", "1", "1", false)]
-    [InlineData("tbxPopulation", "2.9", "1", false)]
+    [InlineData("tbxPopulation", "2.9", "2", false)]
     public void InputIsStoredOnlyWhenValid(string box, string text, string expected, bool rejected)
     {
-      Assert.Equal("87", this.Calculate("rbnConfidence95", "rbnPrecision5", "0.25", "1000"));
+      Assert.Equal("88", this.Calculate("rbnConfidence95", "rbnPrecision5", "0.25", "1000"));
       this.Enter(box, text);
       Assert.Equal(rejected ? 1 : 0, this.boxesClosed);
       if (rejected)
