@@ -28,14 +28,9 @@ namespace VelmeVik.StatisticalSampleSizeCalculator
     /// <returns>True if it's a double, false if not.</returns>
     internal static bool IsNumber(string value, out double result)
     {
-      bool returnValue = false;
       // TryParse uses the current culture, so the decimal separator depends on the user's regional
       // settings.
-      if (double.TryParse(value, out result))
-      {
-        returnValue = true;
-      }
-      return returnValue;
+      return double.TryParse(value, out result);
     }
   }
 }
