@@ -38,10 +38,9 @@ namespace VelmeVik.StatisticalSampleSizeCalculator
       //p**2 = standarddeviation squared                                                                               /    first part by second part
       //e**2 = error square
       //P = population, total number of objects
-      double result = 0;
       // Finite-population correction. With the defaults, 1.96² × 0.5² / 0.05² = 384.16, and 384.16
       // / (1 + 383.16 / 1000) ≈ 277.74.
-      result = Math.Pow(Calculator.confidenceLevelValue, 2) * Math.Pow(Calculator.standardDeviationValue, 2) / Math.Pow(Calculator.samplingErrorValue, 2) / 
+      double result = Math.Pow(Calculator.confidenceLevelValue, 2) * Math.Pow(Calculator.standardDeviationValue, 2) / Math.Pow(Calculator.samplingErrorValue, 2) / 
             (1 + (Math.Pow(Calculator.confidenceLevelValue, 2) * Math.Pow(Calculator.standardDeviationValue, 2) / Math.Pow(Calculator.samplingErrorValue, 2) - 1) / Calculator.populationValue);            
       // The result is rounded up to a whole sample, so 277.74 becomes 278.
       return (int)Math.Ceiling(result);
